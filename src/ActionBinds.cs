@@ -1,18 +1,12 @@
 namespace GarteTo.Reporting.Designer.RibbonUI
 {
     using System;
+    using System.Text.RegularExpressions;
     using System.Windows.Forms;
     using ComponentFactory.Krypton.Ribbon;
-    using GarteTo.Framework.Commands;
-    using GarteTo.Reporting.Commands;
     using GarteTo.Reporting.Windows.Forms;
     using GarteTo.Reporting.Windows.Forms.Commands;
-    using GarteTo.Reporting.Windows.Forms.Components;
-    using GarteTo.Reporting.Windows.Forms.Controls;
-    using GarteTo.Reporting.Windows.Forms.InternalWindows.PropertiesComponents;
     using GarteTo.Reporting.Windows.Forms.ItemActions;
-
-    using KryptonLabel = ComponentFactory.Krypton.Toolkit.KryptonLabel;
 
     /// <summary>
     /// Binds a ribbon check box to an action: a click runs the action, and Update copies the
@@ -60,9 +54,9 @@ namespace GarteTo.Reporting.Designer.RibbonUI
             if (Action != null)
             {
                 KryptonRibbonGroupCheckBox _item = Item;
-                // Every "&" is removed, so "&&", which a menu shows as a literal ampersand, also
-                // disappears, and "Save && &Close" becomes "Save Close".
-                _item.TextLine1 = Action.Text.Replace("&", "");
+                // A mnemonic "&" is removed and "&&" shows as one "&", so "Save && &Close" becomes
+                // "Save & Close".
+                _item.TextLine1 = Regex.Replace(Action.Text, "&(.?)", "$1");
                 _item.Enabled = Action.Enabled;
                 _item.Checked = Action.Checked;
                 // The action's shortcut is looked up through a new ShortcutKeys instance on each
@@ -117,8 +111,8 @@ namespace GarteTo.Reporting.Designer.RibbonUI
             if (Action != null)
             {
                 KryptonRibbonGroupButton _item = Item;
-                // "&" markers are stripped for the same reason as in the check box bind.
-                _item.TextLine1 = Action.Text.Replace("&", "");
+                // "&" markers are handled as in the check box bind.
+                _item.TextLine1 = Regex.Replace(Action.Text, "&(.?)", "$1");
                 _item.Enabled = Action.Enabled;
                 _item.Checked = Action.Checked;
                 _item.ShortcutKeys = new ShortcutKeys()[Action.Shortcut];
